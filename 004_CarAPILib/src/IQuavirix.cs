@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace CarAPILib
+{
+    [ComImport]
+    [TypeLibType(4288)]
+    [Guid("7EA103BC-EABA-47AD-905A-A6D770DEDF21")]
+    public interface IQuavirix : IConnectionControl
+    {
+		[MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+		new bool Connect();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		new bool Disconnect();
+    }
+}
