@@ -106,6 +106,8 @@ namespace DiscoAPILib
 
         [DispId(2)]
         public extern new virtual void Close();
+
+        public virtual extern event _IRCEvents_OnNewCommandEventHandler OnNewCommand;
     }
 
     [Guid("E3CEE44A-0223-4703-83B6-857F3668FC93")]
@@ -232,6 +234,8 @@ namespace DiscoAPILib
 
         [DispId(2)]
         public extern new virtual void Close();
+
+        public virtual extern event _IRCEvents_OnNewCommandEventHandler OnNewCommand;
     }
 
     [Guid("D7CBA3E2-ECD3-4990-9DBA-34E772B78DFF")]

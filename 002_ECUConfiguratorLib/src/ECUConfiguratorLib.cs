@@ -84,6 +84,7 @@ namespace ECUConfiguratorLib
         [DispId(0x30)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Invalidate([In, MarshalAs(UnmanagedType.IDispatch)] object invalidator);
+        public virtual extern event _IResponseParameterEvents_OnChangeValueEventHandler OnChangeValue;
     }
 
     [Guid("27A3ED5D-A3E4-4F24-8488-C149D23CDBA2")]

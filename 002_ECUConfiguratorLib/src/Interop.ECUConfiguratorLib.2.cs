@@ -123,6 +123,7 @@ namespace ECUConfiguratorLib
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern ECUConfiguratorLib.CoECUNode GetItemByName([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string itemName);
 		#endregion
+		public virtual extern event ECUConfiguratorLib._IECUConfiguratorEvents_OnECUNodeLoadedEventHandler OnECUNodeLoaded;
 	}
 
 	/// <summary>Класс CoECUNodeClass</summary>
@@ -297,6 +298,8 @@ namespace ECUConfiguratorLib
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern bool IsEqual([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ECUConfiguratorLib.CoExchangeUnit unitToCompare);
 		#endregion
+		public virtual extern event ECUConfiguratorLib._IExchangeUnitEvents_OnParameterArrivalEventHandler OnParameterArrival;
+		public virtual extern event ECUConfiguratorLib._IExchangeUnitEvents_OnParameterDeleteEventHandler OnParameterDelete;
 	}
 
 	/// <summary>Класс CoExchangeUnitsListClass</summary>
@@ -354,6 +357,8 @@ namespace ECUConfiguratorLib
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void Unpack([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object data, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string path);
 		#endregion
+		public virtual extern event ECUConfiguratorLib._IPackerEvents_OnProgressChangedEventHandler OnProgressChanged;
+		public virtual extern event ECUConfiguratorLib._IPackerEvents_OnProcessCompletedEventHandler OnProcessCompleted;
 	}
 
 	/// <summary>Класс CoParametersClass</summary>
@@ -430,5 +435,7 @@ namespace ECUConfiguratorLib
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void StopListening([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pIExchangeUnit);
 		#endregion
+		public virtual extern event ECUConfiguratorLib._IParametersListEvents_OnParameterArrivalEventHandler OnParameterArrival;
+		public virtual extern event ECUConfiguratorLib._IParametersListEvents_OnParameterDeleteEventHandler OnParameterDelete;
 	}
 }

@@ -211,7 +211,7 @@ namespace EcuAPILib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -517,6 +517,8 @@ namespace EcuAPILib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]
         public virtual extern void RestartStreaming();
+
+        public virtual extern event _IStreamerEvents_OnChangeStatusEventHandler OnChangeStatus;
     }
 
     /// <summary>

@@ -364,6 +364,8 @@ namespace CarAPILib
         public virtual extern void ReleaseInternalDevicePointer(
             [global::System.Runtime.InteropServices.InAttribute()] global::CarAPILib.DeviceFunctionality DeviceFunctionality,
             [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pInterface);
+
+        public virtual extern event global::CarAPILib._IRCEvents_OnNewCommandEventHandler OnNewCommand;
     }
 
     /// <summary>
@@ -574,6 +576,11 @@ namespace CarAPILib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
         public virtual extern bool ExportToXML([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
+
+        public virtual extern event global::CarAPILib._IECUFinderEvents_OnSearchingStateChangeEventHandler OnSearchingStateChange;
+        public virtual extern event global::CarAPILib._IECUFinderEvents_OnPrepareVerifyingEventHandler OnPrepareVerifying;
+        public virtual extern event global::CarAPILib._IECUFinderEvents_OnChangeFinderConnectionStateEventHandler OnChangeFinderConnectionState;
+        public virtual extern event global::CarAPILib._IECUFinderEvents_OnVerifyingEventEventHandler OnVerifyingEvent;
     }
 
     /// <summary>

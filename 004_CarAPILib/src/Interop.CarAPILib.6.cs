@@ -302,6 +302,9 @@ namespace CarAPILib
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             set;
         }
+
+        public virtual extern event _IConnectionControlEvents_OnChangeConnectionStateEventHandler OnChangeConnectionState;
+        public virtual extern event _IConnectionControlEvents_OnECUFinderEventEventHandler OnECUFinderEvent;
     }
     
     /// <summary>The CoISOTPClass class provides access to the IISOTP, CoISOTP, and _IExchangeEvents_Event interfaces.</summary>
@@ -483,5 +486,9 @@ namespace CarAPILib
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern IDiagnosticsDevice IDiagnosticsDeviceSupport.GetDiagnostics();
+
+        public virtual extern event _IExchangeEvents_OnRequestEventHandler OnRequest;
+        public virtual extern event _IExchangeEvents_OnResponseEventHandler OnResponse;
+        public virtual extern event _IExchangeEvents_OnBusyRepeatRequestEventHandler OnBusyRepeatRequest;
     }
 }

@@ -101,6 +101,9 @@ namespace CarAPILib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PresetsID([In()] [MarshalAs(UnmanagedType.Struct)] ref object pVal);
+
+        public virtual extern event _IConnectionControlEvents_OnChangeConnectionStateEventHandler OnChangeConnectionState;
+        public virtual extern event _IConnectionControlEvents_OnECUFinderEventEventHandler OnECUFinderEvent;
     }
     
     [ComImport()]
@@ -243,6 +246,10 @@ namespace CarAPILib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern IDiagnosticsDevice IDiagnosticsDeviceSupport.GetDiagnostics();
+
+        public virtual extern event _IExchangeEvents_OnRequestEventHandler OnRequest;
+        public virtual extern event _IExchangeEvents_OnResponseEventHandler OnResponse;
+        public virtual extern event _IExchangeEvents_OnBusyRepeatRequestEventHandler OnBusyRepeatRequest;
     }
     
     [ComImport()]
@@ -329,5 +336,8 @@ namespace CarAPILib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PresetsID([In()] [MarshalAs(UnmanagedType.Struct)] ref object pVal);
+
+        public virtual extern event _IConnectionControlEvents_OnChangeConnectionStateEventHandler OnChangeConnectionState;
+        public virtual extern event _IConnectionControlEvents_OnECUFinderEventEventHandler OnECUFinderEvent;
     }
 }

@@ -138,6 +138,10 @@ namespace CarAPILib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern IDiagnosticsDevice CarAPILib.IDiagnosticsDeviceSupport.GetDiagnostics();
+
+        public virtual extern event _IExchangeEvents_OnRequestEventHandler OnRequest;
+        public virtual extern event _IExchangeEvents_OnResponseEventHandler OnResponse;
+        public virtual extern event _IExchangeEvents_OnBusyRepeatRequestEventHandler OnBusyRepeatRequest;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -241,6 +245,8 @@ namespace CarAPILib
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern object GetADCValue([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string adcValueName);
+
+        public virtual extern event _IPowerManagmentEvents_OnPowerLineStateChangedEventHandler OnPowerLineStateChanged;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -353,5 +359,7 @@ namespace CarAPILib
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern object GetValueByTimeStamp([System.Runtime.InteropServices.In()] double TimeStamp);
+
+        public virtual extern event _IResponseParameterRecorderEvents_OnNewValueEventHandler OnNewValue;
     }
 }

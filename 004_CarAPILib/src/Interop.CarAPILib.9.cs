@@ -19,6 +19,8 @@ namespace CarAPILib
         public virtual extern bool ProcessSequence_Script([In, MarshalAs(UnmanagedType.Interface)] IExchangeStorage sequence, [In, MarshalAs(UnmanagedType.Struct)] object taskID, [In] bool waitForCompletion);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         public virtual extern void TerminateSequence();
+        public virtual extern event _ISequenceExecutorEvents_OnSequenceStepEventHandler OnSequenceStep;
+        public virtual extern event _ISequenceExecutorEvents_OnSequenceCompleteEventHandler OnSequenceComplete;
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("23E26209-61AC-4358-AA2F-B72D03DCBE76")]
@@ -70,6 +72,8 @@ namespace CarAPILib
         public virtual extern void ClearPresets();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PresetsID([In, MarshalAs(UnmanagedType.Struct)] ref object pVal);
+        public virtual extern event _IConnectionControlEvents_OnChangeConnectionStateEventHandler OnChangeConnectionState;
+        public virtual extern event _IConnectionControlEvents_OnECUFinderEventEventHandler OnECUFinderEvent;
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("7570F8B3-3143-43CE-BE13-D231636EB9FA"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -156,6 +160,9 @@ namespace CarAPILib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern IDiagnosticsDevice IDiagnosticsDeviceSupport.GetDiagnostics();
+        public virtual extern event _IExchangeEvents_OnRequestEventHandler OnRequest;
+        public virtual extern event _IExchangeEvents_OnResponseEventHandler OnResponse;
+        public virtual extern event _IExchangeEvents_OnBusyRepeatRequestEventHandler OnBusyRepeatRequest;
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("896C414E-A984-4C48-9AC6-210AAB113BB9")]

@@ -288,7 +288,7 @@ namespace MotorLoader2_online
         /// <summary>
         /// Открытие веб-ссылки или почтового адреса.
         /// </summary>
-        public void message_LinkClicked(object sender, LinkClickedEventArgs e)
+        public static void message_LinkClicked(object sender, LinkClickedEventArgs e)
         {
             Uri link;
             if (!Uri.TryCreate(e.LinkText, UriKind.Absolute, out link))
@@ -377,7 +377,7 @@ namespace MotorLoader2_online
             try
             {
                 // Наш URL, считываемый WebClient'ом
-                url_web = "https://support.helpdesk.example/ml2/xml-data";
+                url_web = System.Configuration.ConfigurationManager.AppSettings["xml_url"];
 
                 // Записываем данные из доменного url_web в result_web
                 result_web = GetUrl(url_web);
@@ -464,7 +464,7 @@ namespace MotorLoader2_online
             try
             {
                 id_adapter = Environment.GetCommandLineArgs()[2].Replace("'", "");
-                string URLAddress = "http://203.0.113.10/ml2-admin/ad_view.php/";
+                string URLAddress = System.Configuration.ConfigurationManager.AppSettings["ad_view_url"];
                 using (WebClient wc = new WebClient())
                 {
                     StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?id_device={id_adapter}" + $"&update_view=select_view").GetResponse().GetResponseStream());
@@ -563,7 +563,7 @@ namespace MotorLoader2_online
             // question, escaped with MySqlHelper, and increases ans_wrong; any other status
             // increases ans_right. Every failure, whether in the request, the JSON, a missing key
             // or the database, reaches Get_send.
-            string URLAddress = "https://support.helpdesk.example/ml2-api";
+            string URLAddress = System.Configuration.ConfigurationManager.AppSettings["answer_url"];
             using (WebClient wc = new WebClient())
             {
                 StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?msg={Uri.EscapeDataString(que_text.Text.Trim().ToLower())}").GetResponse().GetResponseStream());
