@@ -1,42 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Runtime.InteropServices;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using ECUConfiguratorLib;
-using Stubs;
+using static MotorLoader2online.Tests.Interop.Providers;
 using Xunit;
 
 namespace MotorLoader2online.Tests.Interop
 {
     public class ECUConfiguratorLibTests
     {
-        /// <summary>Builds the provider that TEvent's ComEventInterface names over a stand-in, as the runtime does.</summary>
-        private static (Component component, TEvent events) Provide<TEvent>() where TEvent : class
-        {
-            var component = new Component();
-            Type provider = typeof(TEvent).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            var events = (TEvent)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { component }, null);
-            return (component, events);
-        }
-
-        /// <summary>The only connection point looked up is the one of TSource's Guid, holding this many sinks.</summary>
-        private static void AssertPoint<TSource>(Component component, int sinks)
-        {
-            Assert.Equal(typeof(TSource).GUID, Assert.Single(component.Points).Key);
-            Assert.Equal(sinks, component.Points[typeof(TSource).GUID].Sinks.Count);
-        }
-
-        /// <summary>A distinct object of a COM interface type, only passed along, never called.</summary>
-        private static T Distinct<T>() => (T)new Opaque(typeof(T)).GetTransparentProxy();
-
-        private sealed class Opaque : RealProxy
-        {
-            public Opaque(Type type) : base(type) { }
-            public override IMessage Invoke(IMessage msg) => throw new NotSupportedException();
-        }
-
         [Fact]
         public void PackerEventsProviderRelaysOnProgressChangedAndKeepsOnProcessCompleted()
         {
@@ -64,7 +35,7 @@ namespace MotorLoader2online.Tests.Interop
         public void ParametersListEventsProviderRelaysOnParameterArrivalAndKeepsOnParameterDelete()
         {
             var (component, events) = Provide<_IParametersListEvents_Event>();
-            CoResponseParameter a = Distinct<CoResponseParameter>(), b = Distinct<CoResponseParameter>();
+            CoResponseParameter a = Named<CoResponseParameter>.Make("a"), b = Named<CoResponseParameter>.Make("b");
             var first = new List<CoResponseParameter>();
             var second = new List<CoResponseParameter>();
             var deleted = new List<CoResponseParameter>();
@@ -88,7 +59,7 @@ namespace MotorLoader2online.Tests.Interop
         public void ExchangeUnitEventsProviderRelaysOnParameterDeleteAndKeepsOnParameterArrival()
         {
             var (component, events) = Provide<_IExchangeUnitEvents_Event>();
-            CoResponseParameter a = Distinct<CoResponseParameter>(), b = Distinct<CoResponseParameter>();
+            CoResponseParameter a = Named<CoResponseParameter>.Make("a"), b = Named<CoResponseParameter>.Make("b");
             var first = new List<CoResponseParameter>();
             var second = new List<CoResponseParameter>();
             var arrived = new List<CoResponseParameter>();
