@@ -249,10 +249,11 @@ namespace Stubs
                 {
                     name = "document";
                 }
+                string document = n + "-" + name;
                 stored["caption"] = fields["caption"] ?? "";
                 stored["file_name"] = name;
-                stored["document"] = n + "-" + name;
-                File.WriteAllBytes(Path.Combine(telegram, n + "-" + name), files["document"].Data);
+                stored["document"] = document;
+                File.WriteAllBytes(Path.Combine(telegram, document), files["document"].Data);
             }
             File.WriteAllText(Path.Combine(telegram, n + ".json"), stored.ToString(Formatting.Indented), new UTF8Encoding(false));
             SendJson(context, 200, new JObject { ["ok"] = true, ["result"] = new JObject { ["message_id"] = n } });
