@@ -15,10 +15,13 @@ mariadb -e "CREATE DATABASE IF NOT EXISTS ml2 CHARACTER SET utf8mb4;
     GRANT ALL ON ml2.* TO 'ml2'@'127.0.0.1';"
 mariadb ml2 < 005_MotorLoader2online/ml2_support.sql
 
-if [ -z "$DISPLAY" ]; then
+# Asks the display itself: a socket or lock left by an Xvfb that has ended doesn't count.
+if ! xdpyinfo >/dev/null 2>&1; then
     export DISPLAY=:99
-    [ -e /tmp/.X11-unix/X99 ] || (Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &)
-    for i in $(seq 20); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.5; done
+    if ! xdpyinfo >/dev/null 2>&1; then
+        (Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &)
+        for i in $(seq 40); do xdpyinfo >/dev/null 2>&1 && break; sleep 0.5; done
+    fi
 fi
 
 if ! (exec 3<>/dev/tcp/127.0.0.1/8780) 2>/dev/null; then
