@@ -3,6 +3,7 @@
  * on 127.0.0.1 (App.config: prefix, bot_token, connection string ml2):
  *   GET  /ml2/xml-data           the site's XML page: the ml2_support_faq table as XML in a <textarea>
  *   GET  /ml2-api?msg=           the answer service: the sentence whose question shares most words
+ *                                (a lone digit 1-5 is a rating: appended to <folder>/ratings.txt, thanked)
  *   GET  /ml2-admin/ad_view.php  whether a device has seen the news (kept in memory)
  *   GET  /ml2/news               the news page: the text of <folder>/news.txt
  *   POST /bot<token>/sendMessage, /bot<token>/sendDocument
@@ -29,6 +30,7 @@ namespace Stubs
     public static class SupportSite
     {
         private const string NoAnswer = "К сожалению, ответ на этот вопрос не найден.";
+        private const string RatingThanks = "Спасибо за Вашу оценку!";
         private const string PlainText = "text/plain; charset=utf-8";
 
         private static string folder;
@@ -158,6 +160,13 @@ namespace Stubs
 
         private static void Answer(HttpListenerContext context, string message)
         {
+            // The greeting asks for a rating from 1 to 5: such a message is kept, one line a rating.
+            if (message.Length == 1 && message[0] >= '1' && message[0] <= '5')
+            {
+                File.AppendAllText(Path.Combine(folder, "ratings.txt"), message + "\n");
+                SendJson(context, 200, new JObject { ["Answer"] = RatingThanks, ["Status"] = "rating" });
+                return;
+            }
             HashSet<string> asked = Words(message);
             string answer = NoAnswer;
             int best = 0;

@@ -95,15 +95,17 @@ namespace MotorLoader2online.Tests
         {
             Site.SeedFaq();
             long sent = Site.Count("SELECT ans_right + ans_wrong FROM ml2_support_app_rating WHERE id = 1");
+            long unanswered = Site.Count("SELECT COUNT(*) FROM ml2_support_que_wrong");
             Ui.Run(() =>
             {
                 var faq = Ui.OpenFaq();
                 Ui.Ask(faq, "5");
-                Assert.StartsWith("5\n\n", Ui.Bubbles(faq).Last().text);
+                Assert.Equal("5\n\nСпасибо за Вашу оценку!", Ui.Bubbles(faq).Last().text);
                 Ui.Ask(faq, "4");
                 Assert.Equal("Вы уже поставили оценку нашего приложения MotorLoader-support.", Ui.Bubbles(faq).Last().text);
             });
             Assert.Equal(sent + 1, Site.Count("SELECT ans_right + ans_wrong FROM ml2_support_app_rating WHERE id = 1"));
+            Assert.Equal(unanswered, Site.Count("SELECT COUNT(*) FROM ml2_support_que_wrong"));
         }
 
         [Fact]
