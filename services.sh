@@ -1,6 +1,8 @@
 # Sourced by start.sh and tests/run.sh: starts MariaDB (with the schema), Xvfb and the support-site
-# stand-in when they are not running, and sets AppData. Run from the repository root, after a build.
+# stand-in when they are not running, and sets AppData and PATH. Run from the repository root, after a build.
 export AppData="${AppData:-$HOME/.ml2-appdata}" ML2_SITE_DIR="${ML2_SITE_DIR:-/tmp/ml2-site}"
+# The Windows shell's stand-in (explorer.exe), which the program starts to open a link.
+export PATH="$PWD/stubs/Shell:$PATH"
 mkdir -p "$AppData/Disco" "$ML2_SITE_DIR"
 
 if ! mariadb -e 'select 1' >/dev/null 2>&1; then

@@ -1,8 +1,10 @@
 using MotorLoader2_online;
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -106,6 +108,26 @@ namespace MotorLoader2online.Tests
             });
             Assert.Equal(sent + 1, Site.Count("SELECT ans_right + ans_wrong FROM ml2_support_app_rating WHERE id = 1"));
             Assert.Equal(unanswered, Site.Count("SELECT COUNT(*) FROM ml2_support_que_wrong"));
+        }
+
+        [Fact]
+        public void LinkInABubbleOpensThroughTheShellAndOtherSchemesStartNothing()
+        {
+            // The shell's stand-in, on PATH from the services, hands the address to xdg-open,
+            // which without a desktop gives it to $BROWSER: here a script that records it. The
+            // handler refuses gopher; started, it would reach the recorder the same way.
+            string opened = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")), browser = opened + ".sh";
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> " + opened + "\n");
+            Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            Ui.Run(() =>
+            {
+                var bubble = Ui.Get<Panel>(Ui.OpenFaq(), "panel_message").Controls.OfType<Panel>().Single().Controls.OfType<RichTextBox>().Single();
+                Ui.Raise(bubble, "OnLinkClicked", new LinkClickedEventArgs("gopher://example.org/"));
+                Ui.Raise(bubble, "OnLinkClicked", new LinkClickedEventArgs("https://example.org/news"));
+            });
+            for (int i = 0; i < 100 && !(File.Exists(opened) && File.ReadAllText(opened).EndsWith("\n")); i++) Thread.Sleep(100);
+            Assert.Equal("https://example.org/news\n", File.ReadAllText(opened));
         }
 
         [Fact]

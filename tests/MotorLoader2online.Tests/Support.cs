@@ -51,7 +51,7 @@ namespace MotorLoader2online.Tests
 
         /// <summary>Raises a control's event as a user would, e.g. "OnClick" or "OnKeyDown".</summary>
         public static void Raise(Control control, string method, EventArgs e) =>
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
 
         public static FAQ OpenFaq()
         {
