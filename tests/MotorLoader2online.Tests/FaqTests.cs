@@ -113,6 +113,7 @@ namespace MotorLoader2online.Tests
         [Fact]
         public void LinkInABubbleOpensThroughTheShellAndOtherSchemesStartNothing()
         {
+            Site.SeedFaq();
             // The shell's stand-in, on PATH from the services, hands the address to xdg-open,
             // which without a desktop gives it to $BROWSER: here a script that records it. The
             // handler refuses gopher; started, it would reach the recorder the same way.
