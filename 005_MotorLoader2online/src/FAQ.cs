@@ -322,6 +322,7 @@ namespace MotorLoader2_online
         {
             // Online, the answer is column 2 of the table row at the label's tag, and the matching
             // faq_stat column in row id 0 is increased; the column name comes from the fixed list.
+            // A failed counter update leaves the answer shown and skips the offline fallback.
             var lbl = sender as Label;
             int id;
 
@@ -331,7 +332,11 @@ namespace MotorLoader2_online
                 questions.Add(lbl.Text);
                 msg_builder(lbl.Text + "\n\n" + Convert.ToString(table.Rows[id][2]));
 
-                Connect_db($"UPDATE ml2_support_faq_stat SET " + faq_stat[id] + $"=" + faq_stat[id] + $"+1 WHERE id = 0");
+                try
+                {
+                    Connect_db($"UPDATE ml2_support_faq_stat SET " + faq_stat[id] + $"=" + faq_stat[id] + $"+1 WHERE id = 0");
+                }
+                catch { }
             }
             catch
             {
@@ -467,9 +472,10 @@ namespace MotorLoader2_online
                 string URLAddress = System.Configuration.ConfigurationManager.AppSettings["ad_view_url"];
                 using (WebClient wc = new WebClient())
                 {
-                    StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?id_device={id_adapter}" + $"&update_view=select_view").GetResponse().GetResponseStream());
-                    Out = reader.ReadToEnd();
-                    reader.Close();
+                    using (StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?id_device={id_adapter}" + $"&update_view=select_view").GetResponse().GetResponseStream()))
+                    {
+                        Out = reader.ReadToEnd();
+                    }
 
                     JObject json_parse = JObject.Parse(Out);
 
@@ -566,9 +572,10 @@ namespace MotorLoader2_online
             string URLAddress = System.Configuration.ConfigurationManager.AppSettings["answer_url"];
             using (WebClient wc = new WebClient())
             {
-                StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?msg={Uri.EscapeDataString(que_text.Text.Trim().ToLower())}").GetResponse().GetResponseStream());
-                Out = reader.ReadToEnd();
-                reader.Close();
+                using (StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?msg={Uri.EscapeDataString(que_text.Text.Trim().ToLower())}").GetResponse().GetResponseStream()))
+                {
+                    Out = reader.ReadToEnd();
+                }
 
                 JObject json_parse = JObject.Parse(Out);
 
@@ -634,16 +641,20 @@ namespace MotorLoader2_online
 
                 }
                 // При ошибке повторная попытка отправки.
-                catch
+                catch (Exception ex)
                 {
-                    // A single retry follows any failure of the first attempt.
+                    // A single retry follows a failure of the first attempt, unless a database
+                    // step failed: the question and counters may already be stored, so that
+                    // failure goes straight to the notice.
                     try
                     {
+                        if (ex is MySqlConnector.MySqlException) throw;
                         Send_msg();
                     }
                     catch
                     {
-                        // Only a failed retry shows this notice and marks the window offline.
+                        // A failed retry or database step shows this notice and marks the window
+                        // offline.
                         msg_builder(
                             $"Не удалось получить ответ. Возможно, отсутствует соединение с интернетом :( " +
                             $"\n\nПопробуйте задать вопрос еще раз или проверить соединение.");
@@ -669,11 +680,14 @@ namespace MotorLoader2_online
         /// </summary>
         private void btn_send_Click(object sender, EventArgs e)
         {
-            // The button path also reloads the offline file after every send, which replaces the
-            // label texts with the file's and appends to answers again; the Enter key path only
-            // sends.
+            // When the window is offline after the send, the button path also reloads the offline
+            // file, which replaces the label texts with the file's and appends to answers again;
+            // the Enter key path only sends.
             Get_send();
-            LoadXML();
+            if (connect_view.ForeColor == Color.Red)
+            {
+                LoadXML();
+            }
         }
 
         private void faq1_MouseLeave(object sender, MouseEventArgs e)
