@@ -15,7 +15,7 @@ mariadb -e "CREATE DATABASE IF NOT EXISTS ml2 CHARACTER SET utf8mb4;
     CREATE USER IF NOT EXISTS 'ml2'@'127.0.0.1' IDENTIFIED BY 'ml2';
     GRANT ALL ON ml2.* TO 'ml2'@'localhost';
     GRANT ALL ON ml2.* TO 'ml2'@'127.0.0.1';"
-mariadb ml2 < 005_MotorLoader2online/ml2_support.sql
+mariadb ml2 < MotorLoader2online/ml2_support.sql
 
 # Asks the display itself: a socket or lock left by an Xvfb that has ended doesn't count.
 if ! xdpyinfo >/dev/null 2>&1; then

@@ -3,4 +3,4 @@
 set -e
 cd "$(dirname "$0")"
 . ./services.sh
-exec mono 005_MotorLoader2online/bin/Debug/net48/MotorLoader2online.exe "$@"
+exec mono MotorLoader2online/bin/Debug/net48/MotorLoader2online.exe "$@"

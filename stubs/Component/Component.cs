@@ -1,8 +1,8 @@
 /*
- * Stand-in for the adapter's COM components (001–004), which can't run here: it plays only their
- * connection points. FindConnectionPoint gives one IConnectionPoint per interface id, Advise keeps
- * the sink under a new cookie, Unadvise drops it, and Raise calls a source interface's method on
- * every sink advised for that interface's Guid.
+ * Stand-in for the COM components of the four interop libraries, which can't run here: it plays
+ * only their connection points. FindConnectionPoint gives one IConnectionPoint per interface id,
+ * Advise keeps the sink under a new cookie, Unadvise drops it, and Raise calls a source
+ * interface's method on every sink advised for that interface's Guid.
  */
 using System;
 using System.Collections.Generic;
