@@ -186,7 +186,7 @@ namespace CarAPILib
     {
     }
 
-    // No file here states the Guid of the default interfaces below (see Interop.CarAPILib.13.cs),
+    // No file here states the Guid of the default interfaces below (see ScriptAndSequenceInterfaces.cs),
     // so these coclass interfaces carry none and are not ComImport.
     [CoClass(typeof(CoRecorderClass))]
     public interface CoRecorder : IRecorder
