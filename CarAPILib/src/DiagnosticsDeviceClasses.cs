@@ -12,7 +12,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("7352F663-CC57-43BC-A432-4CC9236BA923")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoDiagnosticsDevice_COMClass : global::CarAPILib.IDiagnosticsDevice, global::CarAPILib.CoDiagnosticsDevice_COM
     {
         /// <summary>
@@ -134,7 +134,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2A522F2A-1AA1-4394-8378-20B65B064E2B")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoDiagnosticsDevice_DiSco2CANClass : global::CarAPILib.IDiagnosticsDevice, global::CarAPILib.CoDiagnosticsDevice_DiSco2CAN
     {
         /// <summary>
@@ -219,7 +219,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("EB44177F-5F6D-4C97-82F4-B95B93886F45")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoDiagnosticsDevice_ELM327Class : global::CarAPILib.IDiagnosticsDevice, global::CarAPILib.CoDiagnosticsDevice_ELM327
     {
         /// <summary>
@@ -300,7 +300,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.GuidAttribute("B56EAB42-0415-4E73-9914-10BACAC180DE")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("CarAPILib._IRCEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoDiagnosticsDevice_MMKeyClass : global::CarAPILib.IDiagnosticsDevice, global::CarAPILib.CoDiagnosticsDevice_MMKey, global::CarAPILib._IRCEvents_Event
     {
         /// <summary>
@@ -375,7 +375,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("051904F9-D37A-4E4B-8EE5-DDB0B6C82168")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoDiagnosticsDevice_SMClass : global::CarAPILib.IDiagnosticsDevice, global::CarAPILib.CoDiagnosticsDevice_SM
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -449,7 +449,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("83F97807-D0EA-4D37-8B8D-36B7990FB288")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoDiagnosticsDevice_ScanMasterCANClass : global::CarAPILib.IDiagnosticsDevice, global::CarAPILib.CoDiagnosticsDevice_ScanMasterCAN
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -528,7 +528,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.GuidAttribute("68FB1425-6568-4F4B-B477-554FAE15B347")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("CarAPILib._IECUFinderEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoECUFinderClass : global::CarAPILib.IECUFinder, global::CarAPILib.CoECUFinder, global::CarAPILib._IECUFinderEvents_Event
     {
         /// <summary>
@@ -591,7 +591,7 @@ namespace CarAPILib
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("37DDC381-4B82-4A9A-AB72-EB66ECE11EAD")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CoEmulatorExecutorClass : global::CarAPILib.IEmulatorExecutor, global::CarAPILib.CoEmulatorExecutor
     {
         /// <summary>

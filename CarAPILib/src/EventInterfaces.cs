@@ -14,8 +14,8 @@ namespace CarAPILib
 
     [Guid("95B2DA03-6A50-4DF4-A1E5-7BFAC5B455C8")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IRCEvents
     {
         [DispId(1)]
@@ -28,8 +28,8 @@ namespace CarAPILib
 
     [Guid("0233155F-3C0D-4139-8F34-EBDA078E19F9")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IExchangeEvents
     {
         [DispId(1)]
@@ -56,8 +56,8 @@ namespace CarAPILib
 
     [Guid("5FA72CF2-4ABB-42E1-8A03-FB9DD5511720")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IDTCEvents
     {
         [DispId(1)]
@@ -70,8 +70,8 @@ namespace CarAPILib
 
     [Guid("86431C7E-6EF6-4233-A5E7-F449D3005EEC")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IECUFinderEvents
     {
         [DispId(1)]
@@ -105,8 +105,8 @@ namespace CarAPILib
 
     [Guid("2F21369B-A879-4C10-B5B8-C453398DA689")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPowerManagmentEvents
     {
         [DispId(1)]
@@ -119,8 +119,8 @@ namespace CarAPILib
 
     [Guid("EAB2EA17-91A2-4478-8DDD-9E5B3E3D7B84")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ICommonEvents
     {
         [DispId(1)]
@@ -133,8 +133,8 @@ namespace CarAPILib
 
     [Guid("0F0497BF-81CC-4FF8-86EE-3AB7A4355C21")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IConnectionControlEvents
     {
         [DispId(1)]
@@ -153,7 +153,7 @@ namespace CarAPILib
     public delegate void _IConnectionControlEvents_OnECUFinderEventEventHandler(ECUFinderEvent ecuFinderEvent, [MarshalAs(UnmanagedType.IDispatch)] object data);
 
     [ComEventInterface(typeof(_IResponseParameterRecorderEvents), typeof(_IResponseParameterRecorderEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IResponseParameterRecorderEvents_Event
     {
@@ -161,7 +161,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_IRCEvents), typeof(_IRCEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IRCEvents_Event
     {
@@ -169,7 +169,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_IExchangeEvents), typeof(_IExchangeEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IExchangeEvents_Event
     {
@@ -179,7 +179,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_IDTCEvents), typeof(_IDTCEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IDTCEvents_Event
     {
@@ -187,7 +187,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_IECUFinderEvents), typeof(_IECUFinderEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IECUFinderEvents_Event
     {
@@ -198,7 +198,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_ISequenceExecutorEvents), typeof(_ISequenceExecutorEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _ISequenceExecutorEvents_Event
     {
@@ -207,7 +207,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_IPowerManagmentEvents), typeof(_IPowerManagmentEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IPowerManagmentEvents_Event
     {
@@ -215,7 +215,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_ICommonEvents), typeof(_ICommonEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _ICommonEvents_Event
     {
@@ -223,7 +223,7 @@ namespace CarAPILib
     }
 
     [ComEventInterface(typeof(_IConnectionControlEvents), typeof(_IConnectionControlEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IConnectionControlEvents_Event
     {

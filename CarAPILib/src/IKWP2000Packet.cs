@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace CarAPILib
 {
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("F85A27DD-67E1-4E04-81C4-DC4006730679")]
     [ComImport]
     public interface IKWP2000Packet : IPacket

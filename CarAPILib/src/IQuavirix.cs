@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace CarAPILib
 {
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("7EA103BC-EABA-47AD-905A-A6D770DEDF21")]
     public interface IQuavirix : IConnectionControl
     {

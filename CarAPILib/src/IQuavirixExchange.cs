@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace CarAPILib
 {
     [Guid("643991C7-E1B6-42FF-BA7D-E1961CBA4AC3")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IQuavirixExchange : IExchange
     {

@@ -1,7 +1,7 @@
 namespace CarAPILib {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("7B2DDD45-C265-4763-8BCD-E06FD7B824BB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IMultiConnectionControl {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -19,7 +19,7 @@ namespace CarAPILib {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("B47E8079-078A-472E-820C-390950BFE871")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IQuavirixPacket : CarAPILib.IPacket {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -145,7 +145,7 @@ namespace CarAPILib {
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("20CC31A6-A319-4815-A65F-AB0FA277C289")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPacketProcessor {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -176,7 +176,7 @@ namespace CarAPILib {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("C17289AB-56BA-4D36-B7A1-BB6FD3C6FD5D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPacket {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -238,7 +238,7 @@ namespace CarAPILib {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("CDC1A67A-FB28-4615-BD63-5704AA7E4542")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPowerManagment : CarAPILib.IDiagnosticsDeviceSupport {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -288,7 +288,7 @@ namespace CarAPILib {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("E35CEE4D-F4A5-4B8B-9B58-7C5380303039")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPrioritySender : CarAPILib.IDiagnosticsDeviceSupport {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -319,7 +319,7 @@ namespace CarAPILib {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("D97A48E4-17AC-466F-BC25-8F1E73E636F2")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IProtocolManager : CarAPILib.IDiagnosticsDeviceSupport {
 
         [System.Runtime.InteropServices.DispIdAttribute(1)]

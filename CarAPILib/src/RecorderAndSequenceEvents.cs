@@ -17,8 +17,8 @@ namespace CarAPILib
     /// </summary>
     [Guid("D722981A-1DEB-420D-A847-8616AC035DD4")]
     [ComImport]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IResponseParameterRecorderEvents
     {
 
@@ -42,8 +42,8 @@ namespace CarAPILib
     /// </summary>
     [Guid("F5D60F50-CAC6-4464-9304-D9494C3984D3")]
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ISequenceExecutorEvents
     {
 

@@ -99,7 +99,7 @@ namespace DiscoAPILib
                         130,
                         23});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _IRCEvents_GUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -204,7 +204,7 @@ namespace DiscoAPILib
         /// returns the component's result flag.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern bool Open(
             [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string deviceSerial, 
             [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string deviceGUID, 
@@ -212,14 +212,14 @@ namespace DiscoAPILib
             [global::System.Runtime.InteropServices.InAttribute()] DiscoAPILib.DeviceUpdateMode updateMode);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Close();
 
         /// <summary>
         /// Takes the port index as a single byte, so indexes range from 0 to 255.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern void Initialize(
             [global::System.Runtime.InteropServices.InAttribute()] byte portIndex);
         
@@ -228,7 +228,7 @@ namespace DiscoAPILib
         /// three are limited to 0–255.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern byte Update(
             [global::System.Runtime.InteropServices.InAttribute()] byte portIndex, 
             [global::System.Runtime.InteropServices.InAttribute()] byte inValue);

@@ -54,7 +54,7 @@ namespace DiscoAPILib
     }
 
     [ComEventInterface(typeof(_IRCEvents), typeof(_IRCEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IRCEvents_Event
     {

@@ -2,7 +2,7 @@ namespace DiscoAPILib
 {
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("91AEAEB1-CB8B-4BAE-8300-14C6F73A6D89")]
     public class CoDiscoAPIClass : DiscoAPILib.IDevice, DiscoAPILib.CoDiscoAPI, DiscoAPILib.IOscilloscope, DiscoAPILib.ILogicAnalyzer, DiscoAPILib.ISerialPort, DiscoAPILib.IScanMaster, DiscoAPILib.ISerial
     {

@@ -44,7 +44,7 @@ namespace DiscoAPILib
     }
 
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("8D5B3222-2F10-4E48-94B2-19D821E0E6C3")]
     [ComImport]
     public class CoDiscoLoaderAPIClass : ILoader, CoDiscoLoaderAPI
@@ -58,7 +58,7 @@ namespace DiscoAPILib
 
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("10F271AD-D03D-4A0D-A72D-89532C2FD62F")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class CoDiscoSynchronizerAPIClass : ISynchronizer, CoDiscoSynchronizerAPI
     {
@@ -84,7 +84,7 @@ namespace DiscoAPILib
 
     [Guid("438E1C1B-BF71-4B1F-A1E6-2303FDD0431A")]
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IIRReceiver
     {
         [DispId(1)]
@@ -97,7 +97,7 @@ namespace DiscoAPILib
     [Guid("6478F218-0726-44BC-8ABB-5B76E7C040D2")]
     [ComImport]
     [ComSourceInterfaces("DiscoAPILib._IRCEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class CoIRReceiverClass : IIRReceiver, CoIRReceiver, _IRCEvents_Event
     {
@@ -112,7 +112,7 @@ namespace DiscoAPILib
 
     [Guid("E3CEE44A-0223-4703-83B6-857F3668FC93")]
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IBusControl
     {
@@ -211,7 +211,7 @@ namespace DiscoAPILib
 
     [Guid("18477861-8EA5-4D90-AAFB-986249A4242D")]
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IMMKey
     {
@@ -225,7 +225,7 @@ namespace DiscoAPILib
     [Guid("C260BD7B-F583-41E1-8D06-7723D30F0EED")]
     [ComImport]
     [ComSourceInterfaces("DiscoAPILib._IRCEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class CoMMKeyClass : IMMKey, CoMMKey, _IRCEvents_Event
     {
@@ -240,7 +240,7 @@ namespace DiscoAPILib
 
     [Guid("D7CBA3E2-ECD3-4990-9DBA-34E772B78DFF")]
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IMultiscope
     {

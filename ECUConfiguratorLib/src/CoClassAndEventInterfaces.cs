@@ -91,7 +91,7 @@ namespace ECUConfiguratorLib
     {
     }
 
-    [ComImport, Guid("9E475A25-D16F-49A0-99BA-4D804AEACBC1"), TypeLibType(4096), InterfaceType(2)]
+    [ComImport, Guid("9E475A25-D16F-49A0-99BA-4D804AEACBC1"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IParametersListEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -106,7 +106,7 @@ namespace ECUConfiguratorLib
     [ComVisible(false)]
     public delegate void _IParametersListEvents_OnParameterDeleteEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
 
-    [ComEventInterface(typeof(_IParametersListEvents), typeof(_IParametersListEvents_EventProvider)), TypeLibType(16), ComVisible(false)]
+    [ComEventInterface(typeof(_IParametersListEvents), typeof(_IParametersListEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IParametersListEvents_Event
     {
         event _IParametersListEvents_OnParameterArrivalEventHandler OnParameterArrival;
@@ -119,7 +119,7 @@ namespace ECUConfiguratorLib
         event _IParametersListEvents_OnParameterDeleteEventHandler _IParametersListEvents_Event.OnParameterDelete { add { add_OnParameterDelete(value); } remove { remove_OnParameterDelete(value); } }
     }
 
-    [ComImport, Guid("5CE0154F-0C12-45F6-B306-7B8B874CA0E4"), TypeLibType(4096), InterfaceType(2)]
+    [ComImport, Guid("5CE0154F-0C12-45F6-B306-7B8B874CA0E4"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IExchangeUnitEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -134,7 +134,7 @@ namespace ECUConfiguratorLib
     [ComVisible(false)]
     public delegate void _IExchangeUnitEvents_OnParameterDeleteEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
 
-    [ComEventInterface(typeof(_IExchangeUnitEvents), typeof(_IExchangeUnitEvents_EventProvider)), TypeLibType(16), ComVisible(false)]
+    [ComEventInterface(typeof(_IExchangeUnitEvents), typeof(_IExchangeUnitEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IExchangeUnitEvents_Event
     {
         event _IExchangeUnitEvents_OnParameterArrivalEventHandler OnParameterArrival;
@@ -147,7 +147,7 @@ namespace ECUConfiguratorLib
         event _IExchangeUnitEvents_OnParameterDeleteEventHandler _IExchangeUnitEvents_Event.OnParameterDelete { add { add_OnParameterDelete(value); } remove { remove_OnParameterDelete(value); } }
     }
 
-    [ComImport, Guid("3D18635F-B915-442F-9D39-3F6A1FB6DF8F"), TypeLibType(4096), InterfaceType(2)]
+    [ComImport, Guid("3D18635F-B915-442F-9D39-3F6A1FB6DF8F"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPackerEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -162,7 +162,7 @@ namespace ECUConfiguratorLib
     [ComVisible(false)]
     public delegate void _IPackerEvents_OnProcessCompletedEventHandler(bool success);
 
-    [ComEventInterface(typeof(_IPackerEvents), typeof(_IPackerEvents_EventProvider)), TypeLibType(16), ComVisible(false)]
+    [ComEventInterface(typeof(_IPackerEvents), typeof(_IPackerEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IPackerEvents_Event
     {
         event _IPackerEvents_OnProgressChangedEventHandler OnProgressChanged;
@@ -175,7 +175,7 @@ namespace ECUConfiguratorLib
         event _IPackerEvents_OnProcessCompletedEventHandler _IPackerEvents_Event.OnProcessCompleted { add { add_OnProcessCompleted(value); } remove { remove_OnProcessCompleted(value); } }
     }
 
-    [ComImport, Guid("E333C44F-F877-4269-BBD7-1DE97C931E5F"), TypeLibType(4096), InterfaceType(2)]
+    [ComImport, Guid("E333C44F-F877-4269-BBD7-1DE97C931E5F"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IECUConfiguratorEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -185,7 +185,7 @@ namespace ECUConfiguratorLib
     [ComVisible(false)]
     public delegate void _IECUConfiguratorEvents_OnECUNodeLoadedEventHandler(int taskNumber, int nodeIndex, [MarshalAs(UnmanagedType.Struct)] object ecuProperties);
 
-    [ComEventInterface(typeof(_IECUConfiguratorEvents), typeof(_IECUConfiguratorEvents_EventProvider)), TypeLibType(16), ComVisible(false)]
+    [ComEventInterface(typeof(_IECUConfiguratorEvents), typeof(_IECUConfiguratorEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IECUConfiguratorEvents_Event
     {
         event _IECUConfiguratorEvents_OnECUNodeLoadedEventHandler OnECUNodeLoaded;
@@ -196,7 +196,7 @@ namespace ECUConfiguratorLib
         event _IECUConfiguratorEvents_OnECUNodeLoadedEventHandler _IECUConfiguratorEvents_Event.OnECUNodeLoaded { add { add_OnECUNodeLoaded(value); } remove { remove_OnECUNodeLoaded(value); } }
     }
 
-    [ComImport, Guid("67A14167-3DF7-4122-9852-E2070CB2700F"), TypeLibType(4096), InterfaceType(2)]
+    [ComImport, Guid("67A14167-3DF7-4122-9852-E2070CB2700F"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IResponseParameterEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -206,7 +206,7 @@ namespace ECUConfiguratorLib
     [ComVisible(false)]
     public delegate void _IResponseParameterEvents_OnChangeValueEventHandler(int taskNumber, [MarshalAs(UnmanagedType.Struct)] object samplingTime, double Fvalue);
 
-    [ComEventInterface(typeof(_IResponseParameterEvents), typeof(_IResponseParameterEvents_EventProvider)), TypeLibType(16), ComVisible(false)]
+    [ComEventInterface(typeof(_IResponseParameterEvents), typeof(_IResponseParameterEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IResponseParameterEvents_Event
     {
         event _IResponseParameterEvents_OnChangeValueEventHandler OnChangeValue;
@@ -221,17 +221,17 @@ namespace ECUConfiguratorLib
     {
     }
 
-    [ComImport, Guid("2933BF80-7B36-11D2-B20E-00C04F983E60"), TypeLibType(4288)]
+    [ComImport, Guid("2933BF80-7B36-11D2-B20E-00C04F983E60"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IXMLDOMNode
     {
     }
 
-    [ComImport, Guid("2933BF82-7B36-11D2-B20E-00C04F983E60"), TypeLibType(4288)]
+    [ComImport, Guid("2933BF82-7B36-11D2-B20E-00C04F983E60"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IXMLDOMNodeList
     {
     }
 
-    [ComImport, Guid("2933BF81-7B36-11D2-B20E-00C04F983E60"), TypeLibType(4288)]
+    [ComImport, Guid("2933BF81-7B36-11D2-B20E-00C04F983E60"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IXMLDOMDocument : IXMLDOMNode
     {
     }

@@ -118,7 +118,7 @@ namespace ECUConfiguratorLib
 				193
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref id, out icp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+			m_ConnectionPoint = icp;
 			// Replaces any earlier list. This runs only while m_ConnectionPoint is null, and
 			// remove always nulls both fields together.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -376,7 +376,7 @@ namespace ECUConfiguratorLib
 				228
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref id, out icp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+			m_ConnectionPoint = icp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -613,7 +613,7 @@ namespace ECUConfiguratorLib
 				143
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref id, out icp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+			m_ConnectionPoint = icp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -834,7 +834,7 @@ namespace ECUConfiguratorLib
 				95
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref id, out icp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+			m_ConnectionPoint = icp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -985,7 +985,7 @@ namespace ECUConfiguratorLib
 				15
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref id, out icp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+			m_ConnectionPoint = icp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -4,7 +4,7 @@ namespace ECUConfiguratorLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("26685CAF-F90D-495D-ACD1-089F6AD2697B"), TypeLibType((short) 0x10C0)]
+    [ComImport, Guid("26685CAF-F90D-495D-ACD1-089F6AD2697B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IExchangeGroup
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -19,7 +19,7 @@ namespace ECUConfiguratorLib
         void Run();
     }
 
-    [ComImport, TypeLibType((short) 0x10C0), Guid("3BCF0B81-62F2-43FB-9B7B-04C38F27C0B2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("3BCF0B81-62F2-43FB-9B7B-04C38F27C0B2")]
     public interface IExchangeGroupsList
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -37,7 +37,7 @@ namespace ECUConfiguratorLib
         CoExchangeGroup GetGroupByName([In, MarshalAs(UnmanagedType.BStr)] string name);
     }
 
-    [ComImport, Guid("125BA426-38B4-4A3C-80A4-FC917B092CD9"), TypeLibType((short) 0x10C0)]
+    [ComImport, Guid("125BA426-38B4-4A3C-80A4-FC917B092CD9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IExchangeStorage
     {
         [DispId(1)]
@@ -95,7 +95,7 @@ namespace ECUConfiguratorLib
         void set_NamedItemIndex([In, MarshalAs(UnmanagedType.BStr)] string name, [In] uint pVal);
     }
 
-    [ComImport, TypeLibType((short) 0x10C0), Guid("20FBCAB7-0C71-4E34-9FCF-F9EACC7BFABF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("20FBCAB7-0C71-4E34-9FCF-F9EACC7BFABF")]
     public interface IExchangeUnit
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -114,7 +114,7 @@ namespace ECUConfiguratorLib
         bool IsEqual([In, MarshalAs(UnmanagedType.Interface)] CoExchangeUnit unitToCompare);
     }
 
-    [ComImport, Guid("417B7186-A67D-4E1B-B8B1-535D2C57B1DC"), TypeLibType((short) 0x10C0)]
+    [ComImport, Guid("417B7186-A67D-4E1B-B8B1-535D2C57B1DC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IExchangeUnitsList
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -132,7 +132,7 @@ namespace ECUConfiguratorLib
         CoExchangeUnit GetUnitByName([In, MarshalAs(UnmanagedType.BStr)] string name);
     }
 
-    [ComImport, TypeLibType((short) 0x10C0), Guid("37E12E84-3DE5-4545-B7DB-4C546D605269")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("37E12E84-3DE5-4545-B7DB-4C546D605269")]
     public interface IPacker
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -142,7 +142,7 @@ namespace ECUConfiguratorLib
         void Unpack([In, MarshalAs(UnmanagedType.Struct)] object data, [In, MarshalAs(UnmanagedType.BStr)] string path);
     }
 
-    [ComImport, Guid("74CA94FB-01F0-47F2-AA7F-51EB58B45FB1"), TypeLibType((short) 0x10C0)]
+    [ComImport, Guid("74CA94FB-01F0-47F2-AA7F-51EB58B45FB1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParameters
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -151,7 +151,7 @@ namespace ECUConfiguratorLib
         bool load([In, MarshalAs(UnmanagedType.Interface)] IXMLDOMNode xmlParamsList, [In, MarshalAs(UnmanagedType.BStr)] string defaultFile);
     }
 
-    [ComImport, Guid("1E1C92A7-7371-40B7-8993-78B6A6DD8FA9"), TypeLibType((short) 0x10C0)]
+    [ComImport, Guid("1E1C92A7-7371-40B7-8993-78B6A6DD8FA9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParametersList
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -179,7 +179,7 @@ namespace ECUConfiguratorLib
         void StopListening([In, MarshalAs(UnmanagedType.IUnknown)] object pIExchangeUnit);
     }
 
-    [ComImport, TypeLibType((short) 0x10C0), Guid("141F357C-7226-44C2-8D4B-DD0E3E0C57CA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("141F357C-7226-44C2-8D4B-DD0E3E0C57CA")]
     public interface IProtocol
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

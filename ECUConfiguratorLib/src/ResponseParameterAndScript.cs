@@ -4,7 +4,7 @@ namespace ECUConfiguratorLib
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("4CBECD09-E3FF-42FE-81F0-53E574792B39")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IResponseParameter
     {
         [DispId(1)]
@@ -50,7 +50,7 @@ namespace ECUConfiguratorLib
     }
 
     [ComImport, Guid("71B38653-7889-4018-9546-7799C846E481")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScript
     {
         [DispId(1)]
@@ -62,7 +62,7 @@ namespace ECUConfiguratorLib
     }
 
     [ComImport, Guid("2933BF85-7B36-11D2-B20E-00C04F983E60")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IXMLDOMAttribute : IXMLDOMNode
     {
         [DispId(2)]

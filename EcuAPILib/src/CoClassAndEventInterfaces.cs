@@ -96,8 +96,8 @@ namespace EcuAPILib
 
     [Guid("59154E8E-0022-4976-9AEE-286AE4D94EEA")]
     [ComImport]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IStreamerEvents
     {
         [DispId(1)]
@@ -106,7 +106,7 @@ namespace EcuAPILib
     }
 
     [ComEventInterface(typeof(_IStreamerEvents), typeof(_IStreamerEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IStreamerEvents_Event
     {

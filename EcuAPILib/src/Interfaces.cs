@@ -4,7 +4,7 @@ namespace EcuAPILib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("4831b88a-ca4b-4279-b078-c52d1d658124"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("4831b88a-ca4b-4279-b078-c52d1d658124"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDataItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
@@ -43,7 +43,7 @@ namespace EcuAPILib
         uint WriteData([In] uint address, [In, MarshalAs(UnmanagedType.Struct)] object newVal, [In] uint newValStartIndex, [In] uint length);
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("d920a350-0ee9-422a-8038-65e9122abc90")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("d920a350-0ee9-422a-8038-65e9122abc90")]
     public interface IFlasher
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
@@ -64,7 +64,7 @@ namespace EcuAPILib
         object Verify([MarshalAs(UnmanagedType.BStr), In] string memoryName, [MarshalAs(UnmanagedType.BStr), In] string verificationType, [In] uint startAddress, [In] uint length, [In, MarshalAs(UnmanagedType.Struct)] object verificationOptions);
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("50e0b5c9-3070-4206-83ed-12ce26fed447")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("50e0b5c9-3070-4206-83ed-12ce26fed447")]
     public interface IM75Streamer
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
@@ -75,7 +75,7 @@ namespace EcuAPILib
         void RestartStreaming();
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("7090a1c8-508d-427f-bd58-88193bbb3b09")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("7090a1c8-508d-427f-bd58-88193bbb3b09")]
     public interface IMemory : EcuAPILib.IDataItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
@@ -126,7 +126,7 @@ namespace EcuAPILib
         void SaveItemsToFile([In] uint fileLength, [In, MarshalAs(UnmanagedType.Struct)] object addresses, [In, MarshalAs(UnmanagedType.Struct)] object lengths, [In, MarshalAs(UnmanagedType.Struct)] object fileOffsets, [In] byte filler, [MarshalAs(UnmanagedType.BStr), In] string fileName);
     }
 
-    [Guid("1701ac26-d60a-491b-8ac3-ad0a2819b4a9"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("1701ac26-d60a-491b-8ac3-ad0a2819b4a9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMemoryItem : EcuAPILib.IDataItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
@@ -167,7 +167,7 @@ namespace EcuAPILib
         void set_DuplicateData([In, MarshalAs(UnmanagedType.Struct)] object newVal, [In] uint p1);
     }
 
-    [TypeLibType((short) 0x10c0), Guid("4fc35100-c2d5-49ff-99ae-319d180ec836"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("4fc35100-c2d5-49ff-99ae-319d180ec836"), ComImport]
     public interface IMemoryMapping
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -178,7 +178,7 @@ namespace EcuAPILib
         uint GetMirrorAddress([In] uint address);
     }
 
-    [Guid("f0cffeed-e69f-4f8d-9a1f-c4ba5080a44e"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("f0cffeed-e69f-4f8d-9a1f-c4ba5080a44e"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ITriCoreEmulator
     {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
