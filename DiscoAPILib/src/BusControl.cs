@@ -35,11 +35,11 @@ namespace DiscoAPILib
         /// Called by the component for each new command; with no handler set, the command is
         /// dropped without error.
         /// </summary>
-        public void OnNewCommand(string a)
+        public void OnNewCommand(string command)
         {
             if ((this.m_OnNewCommandDelegate != null))
             {
-                this.m_OnNewCommandDelegate(a);
+                this.m_OnNewCommandDelegate(command);
                 return;
             }
         }

@@ -95,16 +95,16 @@ namespace ECUConfiguratorLib
     public interface _IParametersListEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnParameterArrival([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+        void OnParameterArrival([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnParameterDelete([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+        void OnParameterDelete([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
     }
 
     [ComVisible(false)]
-    public delegate void _IParametersListEvents_OnParameterArrivalEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+    public delegate void _IParametersListEvents_OnParameterArrivalEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
 
     [ComVisible(false)]
-    public delegate void _IParametersListEvents_OnParameterDeleteEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+    public delegate void _IParametersListEvents_OnParameterDeleteEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
 
     [ComEventInterface(typeof(_IParametersListEvents), typeof(_IParametersListEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IParametersListEvents_Event
@@ -123,16 +123,16 @@ namespace ECUConfiguratorLib
     public interface _IExchangeUnitEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnParameterArrival([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+        void OnParameterArrival([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnParameterDelete([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+        void OnParameterDelete([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
     }
 
     [ComVisible(false)]
-    public delegate void _IExchangeUnitEvents_OnParameterArrivalEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+    public delegate void _IExchangeUnitEvents_OnParameterArrivalEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
 
     [ComVisible(false)]
-    public delegate void _IExchangeUnitEvents_OnParameterDeleteEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter a);
+    public delegate void _IExchangeUnitEvents_OnParameterDeleteEventHandler([MarshalAs(UnmanagedType.Interface)] CoResponseParameter parameter);
 
     [ComEventInterface(typeof(_IExchangeUnitEvents), typeof(_IExchangeUnitEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IExchangeUnitEvents_Event

@@ -42,20 +42,20 @@ namespace ECUConfiguratorLib
 		/// receives the event and invokes only its own delegate; with no arrival delegate the call
 		/// does nothing.
 		/// </summary>
-		public void OnParameterArrival(CoResponseParameter a)
+		public void OnParameterArrival(CoResponseParameter parameter)
 		{
 			if (m_OnParameterArrivalDelegate != null)
 			{
-				m_OnParameterArrivalDelegate(a);
+				m_OnParameterArrivalDelegate(parameter);
 				return;
 			}
 		}
 
-		public void OnParameterDelete(CoResponseParameter a)
+		public void OnParameterDelete(CoResponseParameter parameter)
 		{
 			if (m_OnParameterDeleteDelegate != null)
 			{
-				m_OnParameterDeleteDelegate(a);
+				m_OnParameterDeleteDelegate(parameter);
 				return;
 			}
 		}
@@ -316,20 +316,20 @@ namespace ECUConfiguratorLib
 		/// </summary>
 		public int m_dwCookie;
 
-		public void OnParameterArrival(CoResponseParameter a)
+		public void OnParameterArrival(CoResponseParameter parameter)
 		{
 			if (m_OnParameterArrivalDelegate != null)
 			{
-				m_OnParameterArrivalDelegate(a);
+				m_OnParameterArrivalDelegate(parameter);
 				return;
 			}
 		}
 
-		public void OnParameterDelete(CoResponseParameter a)
+		public void OnParameterDelete(CoResponseParameter parameter)
 		{
 			if (m_OnParameterDeleteDelegate != null)
 			{
-				m_OnParameterDeleteDelegate(a);
+				m_OnParameterDeleteDelegate(parameter);
 				return;
 			}
 		}
