@@ -198,7 +198,7 @@ namespace MotorLoader2_online
         {
             RichTextBox message = new RichTextBox();
             Panel msg_pnl = new Panel();
-            Label nbl = new Label();
+            Label spacer = new Label();
 
             if (questions.Count() != 0)
             {
@@ -218,8 +218,8 @@ namespace MotorLoader2_online
                 msg_pnl.Controls.Add(tg_sender);
             }
 
-            nbl.Height = 10;
-            nbl.Dock = DockStyle.Top;
+            spacer.Height = 10;
+            spacer.Dock = DockStyle.Top;
 
             msg_pnl.AutoSize = true;
             msg_pnl.Padding = new Padding(10);
@@ -239,12 +239,12 @@ namespace MotorLoader2_online
             message.LinkClicked += new LinkClickedEventHandler(message_LinkClicked);
 
             msg_pnl.Controls.Add(message);
-            panel_message.Controls.Add(nbl);
+            panel_message.Controls.Add(spacer);
             panel_message.Controls.Add(msg_pnl);
 
             // All bubbles dock Top, and docking runs from the back of the z-order, so bringing the
             // spacer and then the bubble to the front places them below every earlier message.
-            nbl.BringToFront();
+            spacer.BringToFront();
             msg_pnl.BringToFront();
 
             panel_message.ScrollToBottom();
@@ -257,13 +257,13 @@ namespace MotorLoader2_online
         {
             // The sender is the link inside a bubble; its Tag is the 1-based question index set in
             // msg_builder.
-            var pct = sender as Label;
+            var lbl = sender as Label;
 
             // Opens the log-sending window without blocking, with the question prefilled, the
             // status hidden, window id 1 and chat id 0.
             TG_sender.Send_logs Form = new TG_sender.Send_logs
             {
-                question = questions[Convert.ToInt32(pct.Tag) - 1],
+                question = questions[Convert.ToInt32(lbl.Tag) - 1],
                 header = "Отправить вопрос разработчикам",
                 tg_text = "Сообщение:",
                 status_visible = "false",
@@ -428,7 +428,7 @@ namespace MotorLoader2_online
              * MySqlCommand - принимает 2 параметра (текст запроса, соединение).
             */
             MySqlConnector.MySqlDataAdapter MyDA = new MySqlConnector.MySqlDataAdapter();
-            MySqlConnector.MySqlCommand MyCommand = new MySqlConnector.MySqlCommand($"{sql_string}", db.getConnection());
+            MySqlConnector.MySqlCommand MyCommand = new MySqlConnector.MySqlCommand(sql_string, db.getConnection());
 
             // SelectCommand - открывает соединения, выполняет запрос, закрывает соединения.
             MyDA.SelectCommand = MyCommand;
@@ -470,22 +470,19 @@ namespace MotorLoader2_online
             {
                 id_adapter = Environment.GetCommandLineArgs()[2].Replace("'", "");
                 string URLAddress = System.Configuration.ConfigurationManager.AppSettings["ad_view_url"];
-                using (WebClient wc = new WebClient())
+                using (StreamReader reader = new StreamReader(WebRequest.Create(URLAddress + $"?id_device={id_adapter}" + $"&update_view=select_view").GetResponse().GetResponseStream()))
                 {
-                    using (StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?id_device={id_adapter}" + $"&update_view=select_view").GetResponse().GetResponseStream()))
-                    {
-                        Out = reader.ReadToEnd();
-                    }
+                    Out = reader.ReadToEnd();
+                }
 
-                    JObject json_parse = JObject.Parse(Out);
+                JObject json_parse = JObject.Parse(Out);
 
-                    string ad_view = json_parse["ad_view"].Value<string>();
-                    string status = json_parse["status"].Value<string>();
+                string ad_view = json_parse["ad_view"].Value<string>();
+                string status = json_parse["status"].Value<string>();
 
-                    if (int.Parse(ad_view) == 1)
-                    {
-                        view_status.Visible = false;
-                    }
+                if (int.Parse(ad_view) == 1)
+                {
+                    view_status.Visible = false;
                 }
             }
             catch { }
@@ -541,9 +538,9 @@ namespace MotorLoader2_online
                 // получим корневой элемент
                 foreach (XmlNode xN in xDoc.DocumentElement)
                 {
-                    int id = int.Parse((xN["id"].InnerText));
-                    string question = Convert.ToString((xN["question"].InnerText));
-                    string sentence = Convert.ToString((xN["sentence"].InnerText));
+                    int id = int.Parse(xN["id"].InnerText);
+                    string question = xN["question"].InnerText;
+                    string sentence = xN["sentence"].InnerText;
 
                     var labelFAQ = new List<Control> { faq1, faq2, faq3, faq4, faq5, faq6 };
 
@@ -570,41 +567,38 @@ namespace MotorLoader2_online
             // increases ans_right. Every failure, whether in the request, the JSON, a missing key
             // or the database, reaches Get_send.
             string URLAddress = System.Configuration.ConfigurationManager.AppSettings["answer_url"];
-            using (WebClient wc = new WebClient())
+            using (StreamReader reader = new StreamReader(WebRequest.Create(URLAddress + $"?msg={Uri.EscapeDataString(que_text.Text.Trim().ToLower())}").GetResponse().GetResponseStream()))
             {
-                using (StreamReader reader = new StreamReader(WebRequest.Create($"{URLAddress}" + $"?msg={Uri.EscapeDataString(que_text.Text.Trim().ToLower())}").GetResponse().GetResponseStream()))
-                {
-                    Out = reader.ReadToEnd();
-                }
-
-                JObject json_parse = JObject.Parse(Out);
-
-                string data = json_parse["Answer"].Value<string>();
-                string status = json_parse["Status"].Value<string>();
-
-                // Если не найден ответ, то вопрос сохраняется в базе данных
-                if (status == "wrong")
-                {
-                    Connect_db($"INSERT INTO `ml2_support_que_wrong` (`id`, `question`) VALUES (NULL, '{MySqlConnector.MySqlHelper.EscapeString(que_text.Text.Trim())}')");
-
-                    Connect_db("UPDATE ml2_support_app_rating SET `ans_wrong` = `ans_wrong` + 1 WHERE id = 1");
-                }
-                else
-                {
-                    Connect_db("UPDATE ml2_support_app_rating SET `ans_right` = `ans_right` + 1 WHERE id = 1");
-                }
-
-                // Added before the bubble is built, so its forwarding link tags this question.
-                questions.Add(que_text.Text);
-                msg_builder(que_text.Text + "\n\n" + Convert.ToString(data));
-
-                // Reloads the labels from the database after each answer, which adds rows to the
-                // shared table again.
-                Faq_load();
-
-                con_header.Text = $"Онлайн";
-                connect_view.ForeColor = Color.LimeGreen;
+                Out = reader.ReadToEnd();
             }
+
+            JObject json_parse = JObject.Parse(Out);
+
+            string data = json_parse["Answer"].Value<string>();
+            string status = json_parse["Status"].Value<string>();
+
+            // Если не найден ответ, то вопрос сохраняется в базе данных
+            if (status == "wrong")
+            {
+                Connect_db($"INSERT INTO `ml2_support_que_wrong` (`id`, `question`) VALUES (NULL, '{MySqlConnector.MySqlHelper.EscapeString(que_text.Text.Trim())}')");
+
+                Connect_db("UPDATE ml2_support_app_rating SET `ans_wrong` = `ans_wrong` + 1 WHERE id = 1");
+            }
+            else
+            {
+                Connect_db("UPDATE ml2_support_app_rating SET `ans_right` = `ans_right` + 1 WHERE id = 1");
+            }
+
+            // Added before the bubble is built, so its forwarding link tags this question.
+            questions.Add(que_text.Text);
+            msg_builder(que_text.Text + "\n\n" + data);
+
+            // Reloads the labels from the database after each answer, which adds rows to the
+            // shared table again.
+            Faq_load();
+
+            con_header.Text = $"Онлайн";
+            connect_view.ForeColor = Color.LimeGreen;
         }
 
         /// <summary>
