@@ -7,7 +7,7 @@ namespace CarAPILib
     /// CoDiagnosticsDevice_COMClass(). If no COM server is registered for that CLSID, construction
     /// throws a COMException instead of returning an object. ClassInterfaceType.None exposes no
     /// class interface, so the members are reached only through the implemented interfaces.
-    /// TypeLibType value 2 is the FCanCreate flag, which marks the coclass as creatable.
+    /// The FCanCreate flag marks the coclass as creatable.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("7352F663-CC57-43BC-A432-4CC9236BA923")]

@@ -175,7 +175,7 @@ namespace ECUConfiguratorLib
 							// Delegate.Equals compares target and method, or for a multicast
 							// delegate the whole invocation list. A delegate newly built from the
 							// same method and object therefore matches the one that was added.
-							if (esh.m_OnParameterArrivalDelegate != null && esh.m_OnParameterArrivalDelegate.Equals(h) != false)
+							if (esh.m_OnParameterArrivalDelegate != null && esh.m_OnParameterArrivalDelegate.Equals(h))
 							{
 								// cnt was read before this removal, so cnt <= 1 below means the
 								// list is now empty. Example: one arrival sink gives cnt 1; it
@@ -256,7 +256,7 @@ namespace ECUConfiguratorLib
 						do
 						{
 							_IParametersListEvents_SinkHelper esh = (_IParametersListEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (esh.m_OnParameterDeleteDelegate != null && esh.m_OnParameterDeleteDelegate.Equals(h) != false)
+							if (esh.m_OnParameterDeleteDelegate != null && esh.m_OnParameterDeleteDelegate.Equals(h))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(esh.m_dwCookie);
@@ -424,7 +424,7 @@ namespace ECUConfiguratorLib
 						do
 						{
 							_IExchangeUnitEvents_SinkHelper esh = (_IExchangeUnitEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (esh.m_OnParameterArrivalDelegate != null && esh.m_OnParameterArrivalDelegate.Equals(h) != false)
+							if (esh.m_OnParameterArrivalDelegate != null && esh.m_OnParameterArrivalDelegate.Equals(h))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(esh.m_dwCookie);
@@ -492,7 +492,7 @@ namespace ECUConfiguratorLib
 						do
 						{
 							_IExchangeUnitEvents_SinkHelper esh = (_IExchangeUnitEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (esh.m_OnParameterDeleteDelegate != null && esh.m_OnParameterDeleteDelegate.Equals(h) != false)
+							if (esh.m_OnParameterDeleteDelegate != null && esh.m_OnParameterDeleteDelegate.Equals(h))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(esh.m_dwCookie);
@@ -662,7 +662,7 @@ namespace ECUConfiguratorLib
 						do
 						{
 							_IPackerEvents_SinkHelper esh = (_IPackerEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (esh.m_OnProgressChangedDelegate != null && esh.m_OnProgressChangedDelegate.Equals(h) != false)
+							if (esh.m_OnProgressChangedDelegate != null && esh.m_OnProgressChangedDelegate.Equals(h))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(esh.m_dwCookie);
@@ -730,7 +730,7 @@ namespace ECUConfiguratorLib
 						do
 						{
 							_IPackerEvents_SinkHelper esh = (_IPackerEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (esh.m_OnProcessCompletedDelegate != null && esh.m_OnProcessCompletedDelegate.Equals(h) != false)
+							if (esh.m_OnProcessCompletedDelegate != null && esh.m_OnProcessCompletedDelegate.Equals(h))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(esh.m_dwCookie);
@@ -882,7 +882,7 @@ namespace ECUConfiguratorLib
 						do
 						{
 							_IECUConfiguratorEvents_SinkHelper esh = (_IECUConfiguratorEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (esh.m_OnECUNodeLoadedDelegate != null && esh.m_OnECUNodeLoadedDelegate.Equals(h) != false)
+							if (esh.m_OnECUNodeLoadedDelegate != null && esh.m_OnECUNodeLoadedDelegate.Equals(h))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(esh.m_dwCookie);
@@ -1033,7 +1033,7 @@ namespace ECUConfiguratorLib
 						do
 						{
 							_IResponseParameterEvents_SinkHelper esh = (_IResponseParameterEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (esh.m_OnChangeValueDelegate != null && esh.m_OnChangeValueDelegate.Equals(h) != false)
+							if (esh.m_OnChangeValueDelegate != null && esh.m_OnChangeValueDelegate.Equals(h))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(esh.m_dwCookie);

@@ -119,16 +119,16 @@ namespace EcuAPILib
                 {
                     this.Init();
                 }
-                _IStreamerEvents_SinkHelper tmp;
-                tmp = new _IStreamerEvents_SinkHelper();
+                _IStreamerEvents_SinkHelper helper;
+                helper = new _IStreamerEvents_SinkHelper();
                 // If Advise throws, the sink never gets a delegate or a list entry, so nothing is
                 // left behind for remove_OnChangeStatus to find.
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_OnChangeStatusDelegate = eh;
+                m_ConnectionPoint.Advise(helper, out dwCookie);
+                helper.m_dwCookie = dwCookie;
+                helper.m_OnChangeStatusDelegate = eh;
                 // The sink is recorded only after a successful Advise, so every entry in the list
                 // has a valid cookie for Unadvise.
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -151,7 +151,7 @@ namespace EcuAPILib
                 if (m_aEventSinkHelpers != null)
                 {
                     int index;
-                    _IStreamerEvents_SinkHelper tmp;
+                    _IStreamerEvents_SinkHelper helper;
                     int cnt;
                     // cnt holds the count from before any removal. The loop exits right after the
                     // one removal it makes, so the outdated count is never used to index the list
@@ -162,15 +162,15 @@ namespace EcuAPILib
                     {
                         do
                         {
-                            tmp = (_IStreamerEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (((tmp.m_OnChangeStatusDelegate != null)
-                                        && ((tmp.m_OnChangeStatusDelegate.Equals(eh) != false))))
+                            helper = (_IStreamerEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (((helper.m_OnChangeStatusDelegate != null)
+                                        && helper.m_OnChangeStatusDelegate.Equals(eh)))
                             {
                                 // The sink leaves the list before Unadvise is called. If Unadvise
                                 // throws, the entry is already gone, but the connection point and
                                 // the sink's cookie stay as they were.
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // cnt equal to 1 means the list has just become empty. For
                                 // example, after adding h1 and h2, removing h1 leaves one sink in
                                 // place; removing h2 then sees cnt 1, releases the connection
